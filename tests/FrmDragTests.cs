@@ -146,10 +146,13 @@ namespace VIP音基.Tests
                 Assert.Equal(SegID != 2, explain.Visible);
                 if (explain.Visible)
                 {
-                    PictureBox answer = null;
-                    Ui.Modal(() => explain.PerformClick(), DialogResult.OK, f => answer = Ui.Get<PictureBox>(f, "imgAnswer"));
-                    Assert.Equal("http://127.0.0.1:8000//img/answer.png", answer.ImageLocation);
-                    Assert.Equal(600, answer.Image.Width);
+                    string shown = null;
+                    Ui.Modal(() => explain.PerformClick(), DialogResult.OK, f =>
+                    {
+                        PictureBox answer = Ui.Get<PictureBox>(f, "imgAnswer");
+                        shown = answer.ImageLocation + " " + answer.Image.Width;
+                    });
+                    Assert.Equal("http://127.0.0.1:8000//img/answer.png 600", shown);
                 }
                 Next();
             }

@@ -92,6 +92,7 @@ namespace VIP音基.Tests
         {
             Open("1", 2, 2, 2);
             Ui.Get<CheckBoxX>(form, "CKNext").Checked = autoNext;
+            Ui.Get<CheckBoxX>(form, "CKAnser").Checked = false;
             Answer("D");
             var bar = Ui.Get<ProgressBarX>(form, "progressBarX1");
             Ui.Until(() => Text("LBJD") != "当前进度：2/4" || bar.Value == 0 && !Ui.Get<Timer>(form, "timer1").Enabled);
