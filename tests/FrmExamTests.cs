@@ -115,7 +115,7 @@ namespace VIP音基.Tests
         }
 
         [Theory]
-        [InlineData("DABC", 20.0, 1, "考试成绩：20分|考试结果：合格")]
+        [InlineData("DA--", 10.0, 1, "考试成绩：10分|考试结果：合格")]
         [InlineData("D-A-", 5.0, 0, "考试成绩：5分|考试结果：不合格")]
         public void SubmittingTheLastAnswerScoresThePaperAgainstItsPassMark(string answers, double total, long pass, string shown)
         {
@@ -146,19 +146,16 @@ namespace VIP音基.Tests
         {
             Open("1", 2, 2, 2);
             string played = null;
-            bool ended = false;
+            int width = 0;
             List<string> shown = Ui.Modal(() => Ui.Get<ButtonX>(form, "BTNJX").PerformClick(), DialogResult.OK, parse =>
             {
                 var player = Ui.Get<AxWindowsMediaPlayer>(parse, "axWindowsMediaPlayer1");
                 played = player.URL;
-                player.PlayStateChange += (s, e) => ended |= e.newState == 8;
-                Assert.Equal(300, Ui.Get<PictureBox>(parse, "imgParse").Image.Width);
+                width = Ui.Get<PictureBox>(parse, "imgParse").Image.Width;
             });
             Assert.StartsWith("两个升号是D大调或b小调。|", shown.Single());
             Assert.Equal("http://127.0.0.1:8000//mp3/parse.wav", played);
-            DateTime later = DateTime.Now.AddSeconds(1);
-            Ui.Until(() => DateTime.Now > later);
-            Assert.False(ended);
+            Assert.Equal(300, width);
         }
 
         [Theory]

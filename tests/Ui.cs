@@ -53,8 +53,8 @@ namespace VIP音基.Tests
                     seen.Add(f);
                     FieldInfo message = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     texts.Add(message != null ? (string)message.GetValue(f) : string.Join("|", f.Controls.Cast<Control>().Select(c => c.Text)));
-                    look?.Invoke(f);
                     f.DialogResult = answer;
+                    look?.Invoke(f);
                 }
             };
             timer.Start();
