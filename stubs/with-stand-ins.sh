@@ -11,5 +11,4 @@ for i in $(seq 50); do
   python3 -c 'import socket; [socket.create_connection(("127.0.0.1", p), 1).close() for p in (1433, 8000)]' 2>/dev/null && break
   sleep 0.2
 done
-export MONO_IOMAP=all
 "$@"
