@@ -17,13 +17,12 @@ namespace VIP音基.Tests
     {
         FrmDrag form;
 
-        FrmDrag Open(string user, int questionType)
+        void Open(string user, int questionType)
         {
             Ui.Login(user);
             form = new FrmDrag("拖拽练习", questionType);
             form.Show();
             Loaded();
-            return form;
         }
 
         // The pieces of SegQuesType 2 load their images in the background; a user's window pumps until they come.

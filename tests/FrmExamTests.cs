@@ -14,13 +14,12 @@ namespace VIP音基.Tests
     {
         FrmExam form;
 
-        FrmExam Open(string user, int paper, int score, int examType)
+        void Open(string user, int paper, int score, int examType)
         {
             Ui.Login(user);
             Ui.Reset(score);
             form = new FrmExam(paper, score, examType, 0);
             form.Show();
-            return form;
         }
 
         string Text(string control) => Ui.Get<Control>(form, control).Text;
