@@ -80,4 +80,4 @@ SELECT a.UserScoreID, a.TestOrder, a.RubricID, a.UserAnswer, a.UserScore,
        r.Question_A, r.Question_B, r.Question_C, r.Question_D,
        r.TestMark AS TestMark1, r.StandardAnswer, r.TitleMp3, r.QuestionMp3,
        r.TestParse, r.ParseMP3, r.ParseImg, r.AnserTime
-FROM UserAnswer a JOIN Rubric r ON r.RubricID = a.RubricID;
+FROM UserAnswer a LEFT JOIN Rubric r ON r.RubricID = a.RubricID;

@@ -350,8 +350,8 @@ namespace VIP音基
             timer3.Enabled = false;
             axWindowsMediaPlayer1.Ctlcontrols.stop();
             // CerQuestionNO is 1-based, so equality with the row count means the last question is
-            // showing and Next closes the form.
-            if (CerQuestionNO == dsMain.Tables[0].Rows.Count)
+            // showing and Next closes the form, as it does when no questions could be read.
+            if (dsMain == null || CerQuestionNO == dsMain.Tables[0].Rows.Count)
             {
                 this.Close();
                 return;

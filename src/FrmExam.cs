@@ -35,7 +35,7 @@ namespace VIP音基
         {
             SqlServerDataBase DB = new SqlServerDataBase();
             DataSet DS = DB.Select("select * from PaperInfo where PaperID=" + iPaperID.ToString(), null);
-            if (DS.Tables[0].Rows.Count == 1)
+            if (DS != null && DS.Tables[0].Rows.Count == 1)
             {
                 LBPaper.Text = DS.Tables[0].Rows[0]["PaperName"].ToString();
                 QuetionNum = int.Parse(DS.Tables[0].Rows[0]["TestCount"].ToString());
@@ -95,7 +95,8 @@ namespace VIP音基
             if (DS.Tables[0].Rows.Count == 0)
             {
                 MessageBox.Show("获取试题错误,未找到对应试题，系统自动转到下一题", "VIP音基", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return false;
+                CerQuestionNO = QuestionNO;
+                return GetQuestion(QuestionNO + 1);
             }
             if (DS.Tables[0].Rows.Count == 1)
             {
@@ -150,6 +151,8 @@ namespace VIP音基
                     else
                     { CKD.Text = "D"; }
                     CerQuestionNO = QuestionNO;
+                    if (CerQuestionNO == QuetionNum)
+                    { BtnNext.Text = "提交答卷"; }
                     LBJD.Text = "当前进度：" + CerQuestionNO.ToString() + "/" + QuetionNum.ToString();
                     LBMark.Text = "试题分数：" + DS.Tables[0].Rows[0]["TestMark1"].ToString() + "分";
                     CerMark = DS.Tables[0].Rows[0]["TestMark1"].ToString();
@@ -184,6 +187,11 @@ namespace VIP音基
                     progressBarX1.Text = AnserTime.ToString() + "秒(音响播放完成开始计时)";
                     progressBarX1.Visible = true;
                     timer2.Enabled = true;
+                }
+                else
+                {
+                    CerQuestionNO = QuestionNO;
+                    return GetQuestion(QuestionNO + 1);
                 }
                 return true;
 
@@ -328,6 +336,7 @@ namespace VIP音基
                 {
                     e.Cancel = true;
                     DialogResult = DialogResult.OK;
+                    return;
                 }
             }
             axWindowsMediaPlayer1.Ctlcontrols.stop();

@@ -20,12 +20,13 @@ INSERT INTO Rubric (RubricID, QuestionTitle, OptionNum, QuestionJpgUrl, Question
 INSERT INTO UserScore (UserScoreID, PaperID, UserID) VALUES
 (1, 1, 1), (2, 2, 1), (3, 1, 2), (4, 2, 2), (9, 2, 1);
 
+-- Score 9 is short: question 2 has no rubric (RubricID -1) and question 3 has no row.
 INSERT INTO UserAnswer (UserScoreID, TestOrder, RubricID) VALUES
 (1, 1, 1), (1, 2, 2), (1, 3, 3),
 (2, 1, 4), (2, 2, 5), (2, 3, 6), (2, 4, 7),
 (3, 1, 1), (3, 2, 2), (3, 3, 3),
 (4, 1, 4), (4, 2, 5), (4, 3, 6), (4, 4, 7),
-(9, 1, 4), (9, 2, 5);
+(9, 1, 4), (9, 2, -1), (9, 4, 7);
 
 -- SegQuesType 1 (视听说) shows SegNum slots; SegQuesType 2 (视唱练耳) one slot per SegImg1..5.
 INSERT INTO SegLine (SegID, SegTitle, SegFlag, SegType, SegQuesType, SegNum, SegImg, SegImg1, SegImg2, SegImg3, SegImg4, SegImg5,

@@ -136,6 +136,14 @@ namespace VIP音基.Tests
         }
 
         [Fact]
+        public void NextClosesWhenNoQuestionsCouldBeRead()
+        {
+            Ui.WithoutServer(() => Open("1", 1));
+            Next();
+            Assert.False(form.Visible);
+        }
+
+        [Fact]
         public void TheExplanationShowsTheAnswerImageWhereThereIsOne()
         {
             Open("2", 1);

@@ -182,20 +182,29 @@ namespace VIP音基.Tests
             Assert.Equal(new[] { examState, total ?? DBNull.Value }, Ui.Row("select ExamState,TotalMark from UserScore where UserScoreID=@id", 2));
         }
 
+        // Score 9: question 2 has RubricID -1 and question 3 has no row.
         [Fact]
-        public void AMissingQuestionRowIsReported()
+        public void AQuestionWithoutARubricOrARowIsSkippedAndThePaperCanBeSubmitted()
         {
             Open("1", 2, 9, 2);
-            List<string> shown = Ui.Modal(() => Answer("DA"));
+            Ui.Get<CheckBoxX>(form, "CKAnser").Checked = false;
+            List<string> shown = Ui.Modal(() => Answer("D"));
             Assert.Equal(new[] { "获取试题错误,未找到对应试题，系统自动转到下一题" }, shown);
-            Assert.Equal("当前进度：2/4", Text("LBJD"));
+            Assert.Equal("当前进度：4/4", Text("LBJD"));
+            Assert.Equal("提交答卷", Text("BtnNext"));
+            List<string> dialogs = Ui.Modal(() => Answer("C"));
+            Assert.Equal(new[] { "音基标准考试（一级）|考试成绩：10分|考试结果：合格|确定" }, dialogs);
         }
 
-        [Fact]
-        public void AQuestionPastTheTestCountIsReported()
+        [Theory]
+        [InlineData(99, false)]
+        [InlineData(2, true)]
+        public void APaperThatCannotBeReadIsReported(int paper, bool serverDown)
         {
             Ui.Login("1");
-            List<string> shown = Ui.Modal(() => form = new FrmExam(99, 2, 2, 0));
+            List<string> shown = null;
+            Action open = () => shown = Ui.Modal(() => form = new FrmExam(paper, 2, 2, 0));
+            if (serverDown) Ui.WithoutServer(open); else open();
             Assert.Equal(new[] { "获取试题错误,未找到该题号！" }, shown);
         }
 

@@ -63,6 +63,17 @@ namespace VIP音基.Tests
             return texts;
         }
 
+        // Runs action with the connection string pointed at a port where no server listens, as when SQL Server is down.
+        public static void WithoutServer(Action action)
+        {
+            ConnectionStringSettings setting = ConfigurationManager.ConnectionStrings["VIPyinji"];
+            typeof(ConfigurationElement).GetField("readOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(setting, false);
+            string was = setting.ConnectionString;
+            setting.ConnectionString = was.Replace(",1433", ",1");
+            try { action(); }
+            finally { setting.ConnectionString = was; }
+        }
+
         public static SqlParameter[] Id(int id)
         {
             return new[] { new SqlParameter("@id", id) };
