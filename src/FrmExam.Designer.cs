@@ -329,7 +329,7 @@ namespace VIP音基
             this.BtnRedo.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
             this.BtnRedo.TabIndex = 10;
             this.BtnRedo.Text = "重做本题";
-            this.BtnRedo.Click += new System.EventHandler(this.buttonX1_Click);
+            this.BtnRedo.Click += new System.EventHandler(this.BtnRedo_Click);
             // 
             // BTNJX
             // 

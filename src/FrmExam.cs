@@ -386,7 +386,7 @@ namespace VIP音基
         {
         }
 
-        private void buttonX1_Click(object sender, EventArgs e)
+        private void BtnRedo_Click(object sender, EventArgs e)
         {
             GetQuestion(CerQuestionNO);
         }
