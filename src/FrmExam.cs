@@ -214,7 +214,7 @@ namespace VIP音基
                 CKAnser.Visible = false;
                 CKNext.Visible = false;
                 BTNJX.Visible = false;
-                BtnRedo.Visible = false; ;
+                BtnRedo.Visible = false;
             }
             GetPaperInfo();
             GetQuestion(1);
