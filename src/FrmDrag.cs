@@ -22,7 +22,7 @@ namespace VIP音基
 
             int userId;
             // If the ID does not parse, userId stays 0.
-            int.TryParse(Convert.ToString(VIPyinji.Pubvaraint.UserID), out userId);
+            int.TryParse(Pubvaraint.UserID, out userId);
                DataSet ds = myselect.Select("SELECT ISNULL(MP3Flag,0) AS MP3Flag   FROM UserInfo WHERE UserID=" + userId,null);
             try
             {
